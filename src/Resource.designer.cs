@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("FenveTro.Android.Resource", IsApplication=true)]
+
 namespace FenveTro.Android {
     
     
@@ -262,6 +264,9 @@ namespace FenveTro.Android {
             // aapt resource value: 0x7f090063
             public const int background_place_holder_image_view = 2131296355;
             
+            // aapt resource value: 0x7f090547
+            public const int barArrowBtn = 2131297607;
+            
             // aapt resource value: 0x7f090064
             public const int beginning = 2131296356;
             
@@ -495,6 +500,9 @@ namespace FenveTro.Android {
             
             // aapt resource value: 0x7f0900b1
             public const int btnLowerBack = 2131296433;
+            
+            // aapt resource value: 0x7f090548
+            public const int btnMenu = 2131297608;
             
             // aapt resource value: 0x7f0900b2
             public const int btnMonth = 2131296434;
@@ -1041,6 +1049,9 @@ namespace FenveTro.Android {
             
             // aapt resource value: 0x7f090166
             public const int customPanel = 2131296614;
+            
+            // aapt resource value: 0x7f090549
+            public const int exo_fullscreen_icon = 2131297609;
             
             // aapt resource value: 0x7f090167
             public const int jallerioImageWrapper = 2131296615;
@@ -2602,6 +2613,9 @@ namespace FenveTro.Android {
             // aapt resource value: 0x7f090364
             public const int selected = 2131297124;
             
+            // aapt resource value: 0x7f09054a
+            public const int sensorStatusIcon = 2131297610;
+            
             // aapt resource value: 0x7f090365
             public const int settingsSwitchLayout = 2131297125;
             
@@ -3081,6 +3095,9 @@ namespace FenveTro.Android {
             
             // aapt resource value: 0x7f090401
             public const int tv_weekname = 2131297281;
+            
+            // aapt resource value: 0x7f09054b
+            public const int tvLiveVideo = 2131297611;
             
             // aapt resource value: 0x7f09000f
             public const int TW = 2131296271;
@@ -3910,6 +3927,9 @@ namespace FenveTro.Android {
             // aapt resource value: 0x7f090514
             public const int v_shadow_topbar = 2131297556;
             
+            // aapt resource value: 0x7f09054c
+            public const int videoDetailsImgPhoto = 2131297612;
+            
             // aapt resource value: 0x7f090515
             public const int vidFrame = 2131297557;
             
@@ -4059,6 +4079,36 @@ namespace FenveTro.Android {
             
             // aapt resource value: 0x7f090546
             public const int ımageView6 = 2131297606;
+        }
+        
+        public partial class Layout {
+            
+            // aapt resource value: 0x7f0b0000
+            public const int dashboard_view = 2131427328;
+            
+            // aapt resource value: 0x7f0b0001
+            public const int exo_player_control_view = 2131427329;
+            
+            // aapt resource value: 0x7f0b0002
+            public const int video_player = 2131427330;
+        }
+        
+        public partial class Raw {
+            
+            // aapt resource value: 0x7f0e0000
+            public const int tv_monitor = 2131623936;
+        }
+        
+        public partial class String {
+            
+            // aapt resource value: 0x7f0f0000
+            public const int exo_track_selection_title_audio = 2131689472;
+            
+            // aapt resource value: 0x7f0f0001
+            public const int exo_track_selection_title_text = 2131689473;
+            
+            // aapt resource value: 0x7f0f0002
+            public const int exo_track_selection_title_video = 2131689474;
         }
     }
 }

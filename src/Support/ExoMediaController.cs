@@ -10,6 +10,7 @@ using Com.Google.Android.Exoplayer2.Source;
 using Com.Google.Android.Exoplayer2.Trackselection;
 using Com.Google.Android.Exoplayer2.UI;
 using FenveTro.Android.Views;
+using FenveTro.MVVM.SessionContext;
 using System;
 using static Android.Views.View;
 

@@ -1,0 +1,11 @@
+using System;
+
+namespace HorizontalListView
+{
+    /// <summary>
+    /// Sent with ScreenChangedEventHandler when the list shows another screen.
+    /// </summary>
+    public class ScreenChangedEventArgs : EventArgs
+    {
+    }
+}
