@@ -24,7 +24,6 @@ namespace Com.Google.Android.Exoplayer2
         public const string VideoMp4 = "video/mp4";
         public const string AudioAac = "audio/mp4a-latm";
         public const string ApplicationSubrip = "application/x-subrip";
-        public const string TextVtt = "text/vtt";
 
         public static int GetTrackType(string mimeType) => mimeType.Split('/')[0] switch
         {

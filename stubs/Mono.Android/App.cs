@@ -110,11 +110,6 @@ namespace Android.App
         }
     }
 
-    public enum DialogButtonType
-    {
-        Positive = -1,
-    }
-
     /// <summary>
     /// A dialog with a title, a message or a view, and a positive button that can be pressed.
     /// </summary>

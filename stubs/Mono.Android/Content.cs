@@ -133,6 +133,11 @@ namespace Android.Content
         }
     }
 
+    public enum DialogButtonType
+    {
+        Positive = -1,
+    }
+
     public class DialogClickEventArgs : EventArgs
     {
         public DialogClickEventArgs(int which)
@@ -160,8 +165,6 @@ namespace Android.Content.PM
 
     public class PackageInfo : Java.Lang.Object
     {
-        public string PackageName { get; set; }
-
         public IList<string> RequestedPermissions { get; set; }
     }
 
@@ -174,7 +177,6 @@ namespace Android.Content.PM
         {
             return new PackageInfo
             {
-                PackageName = packageName,
                 RequestedPermissions = flags.HasFlag(PackageInfoFlags.Permissions) ? Phone.ManifestPermissions : null,
             };
         }
