@@ -92,8 +92,6 @@ namespace Com.Google.Android.Exoplayer2
             this.trackSelector = trackSelector;
         }
 
-        public int RendererCount => RendererTypes.Length;
-
         public long CurrentPosition => this.positionMs + (this.playingFor?.ElapsedMilliseconds ?? 0);
 
         public bool PlayWhenReady

@@ -85,16 +85,12 @@ namespace Com.Google.Android.Exoplayer2.Source
 
     public sealed class TrackGroup : Java.Lang.Object
     {
-        private readonly Format[] formats;
-
         public TrackGroup(params Format[] formats)
         {
-            this.formats = formats;
+            this.Length = formats.Length;
         }
 
-        public int Length => this.formats.Length;
-
-        public Format GetFormat(int index) => this.formats[index];
+        public int Length { get; }
     }
 
     public sealed class TrackGroupArray : Java.Lang.Object
@@ -107,7 +103,5 @@ namespace Com.Google.Android.Exoplayer2.Source
         public int Length => this.Groups.Length;
 
         internal TrackGroup[] Groups { get; }
-
-        public TrackGroup Get(int index) => this.Groups[index];
     }
 }

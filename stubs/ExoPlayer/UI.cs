@@ -62,9 +62,8 @@ namespace Com.Google.Android.Exoplayer2.UI
         {
         }
 
-        public bool ShowDisableOption { get; private set; }
-
-        public bool AllowAdaptiveSelections { get; private set; }
+        private bool showDisableOption;
+        private bool allowAdaptiveSelections;
 
         /// <summary>
         /// A dialog holding a TrackSelectionView for one renderer of the selector.
@@ -76,8 +75,8 @@ namespace Com.Google.Android.Exoplayer2.UI
             return new Pair(dialog, view);
         }
 
-        public void SetShowDisableOption(bool showDisableOption) => this.ShowDisableOption = showDisableOption;
+        public void SetShowDisableOption(bool showDisableOption) => this.showDisableOption = showDisableOption;
 
-        public void SetAllowAdaptiveSelections(bool allowAdaptiveSelections) => this.AllowAdaptiveSelections = allowAdaptiveSelections;
+        public void SetAllowAdaptiveSelections(bool allowAdaptiveSelections) => this.allowAdaptiveSelections = allowAdaptiveSelections;
     }
 }

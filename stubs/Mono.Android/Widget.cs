@@ -148,13 +148,13 @@ namespace Android.Widget
 
         private Android.Net.Uri uri;
 
-        public int CurrentPosition { get; private set; }
+        private int position;
 
         public bool IsPlaying { get; private set; }
 
         public void SetVideoURI(Android.Net.Uri uri) => this.uri = uri;
 
-        public void SeekTo(int msec) => this.CurrentPosition = msec;
+        public void SeekTo(int msec) => this.position = msec;
 
         public void Start() => this.IsPlaying = true;
     }
