@@ -45,8 +45,8 @@ namespace FenveTro.Android.Support
             if (Session.CanAccessCalendar)
             {
                 ProgramForReminderModel programWeeks = new ProgramForReminderModel();
-                // The continuation is an async lambda, so the outer await finishes once the
-                // programme is loaded, not once the events are written.
+                // The continuation is an async lambda; Unwrap makes the outer await wait until the
+                // events are written and pass on any failure.
                 await Task.Run(async () => { programWeeks = await viewModel.GetUserProgramForCalendarReminder(); }).ContinueWith(async (t) =>
                 {
                     var calendars = await CrossCalendars.Current.GetCalendarsAsync();
@@ -80,7 +80,7 @@ namespace FenveTro.Android.Support
                             }
                         }
                     }
-                });
+                }).Unwrap();
             }
         }
         public async Task RemoveEventByEventId(ContentResolver contentResolver, string selectedEventId)

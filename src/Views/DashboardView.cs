@@ -2,6 +2,7 @@ using System;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
+using Android.Widget;
 using FenveTro.Android.Support;
 using FenveTro.MVVM.SessionContext;
 using FenveTro.MVVM.ViewModels;
@@ -51,7 +52,14 @@ namespace FenveTro.Android.Views
 
         private async void AddProgramToCalendar()
         {
-            await this.calendarHelper.AddWholeProgramToCalendar();
+            try
+            {
+                await this.calendarHelper.AddWholeProgramToCalendar();
+            }
+            catch (Exception)
+            {
+                Toast.MakeText(this, "Your workout program could not be added to your calendar.", ToastLength.Long).Show();
+            }
         }
     }
 }

@@ -38,6 +38,10 @@ namespace FenveTro.Android.Tests
             var recorded = this.calendarHelper.GetProgramEventsFromDB();
             Assert.Equal(Phone.CalendarEvents.Select(e => e.Id), recorded.Select(r => r.EventId));
             Assert.Equal(new[] { day, day.AddDays(7) }, recorded.Select(r => r.StartDate));
+
+            // With no calendar that can be edited, the failure reaches the caller.
+            Phone.Calendars[0].CanEdit = false;
+            await Assert.ThrowsAsync<ArgumentException>(() => this.calendarHelper.AddWholeProgramToCalendar());
         }
 
         [Fact]
