@@ -160,8 +160,8 @@ namespace FenveTro.Android.Support
         /// <param name="grantResults">Grant results.</param>
         public static bool HandlePermissionRequestResult(Activity context,int requestCode, Permission[] grantResults)
         {
-            // All results must be granted; an empty result array counts as granted.
-            var permissionGranted = true;
+            // All results must be granted; an empty result array means the request was cancelled.
+            var permissionGranted = grantResults.Length > 0;
             var message = "";
             foreach (var result in grantResults)
             {

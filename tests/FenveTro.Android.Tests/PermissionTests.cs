@@ -56,6 +56,11 @@ namespace FenveTro.Android.Tests
             Assert.Equal(new[] { "Location services for DORVEFEN YOGA NOW must be active to access your bluetooth heartrate monitor." }, Phone.Toasts);
             Assert.False(PermissionHelper.HandlePermissionRequestResult(Dashboard, PermissionHelper.REQUESTCODE_PERMISSION_CALENDAR,
                 new[] { Permission.Granted, Permission.Denied }));
+
+            // A request the system cancels comes back with no results: nothing was granted.
+            Phone.Run(() => Dashboard.OnRequestPermissionsResult(PermissionHelper.REQUESTCODE_PERMISSION_CALENDAR, new string[0], new Permission[0]));
+            Assert.False(Session.CalendarPermissionGranted);
+            Assert.DoesNotContain("Calendar permission granted.", Phone.Toasts);
         }
 
         [Fact]
