@@ -146,14 +146,14 @@ namespace FenveTro.Android.Support
             if (mappedTrackInfo == null)
                 return;
 
-            for (int z = 0; z < mappedTrackInfo.RendererCount; z++)
+            for (int rendererIndex = 0; rendererIndex < mappedTrackInfo.RendererCount; rendererIndex++)
             {
-                var trackGroupArray = mappedTrackInfo.GetTrackGroups(z);
+                var trackGroupArray = mappedTrackInfo.GetTrackGroups(rendererIndex);
                 if (trackGroupArray.Length == 0)
                     continue;
 
                 int resStr;
-                switch (this.simpleExoPlayer.GetRendererType(z))
+                switch (this.simpleExoPlayer.GetRendererType(rendererIndex))
                 {
                     case C.TrackTypeAudio:
                         resStr = Resource.String.exo_track_selection_title_audio;
@@ -169,12 +169,12 @@ namespace FenveTro.Android.Support
                         continue;
                 }
 
-                bool flag = resStr.Equals(Resource.String.exo_track_selection_title_text);
+                bool isTextRenderer = resStr == Resource.String.exo_track_selection_title_text;
 
-                if (flag && this.btnSubtitle != null)
+                if (isTextRenderer && this.btnSubtitle != null)
                 {
                     // BtnSubtitle_Click reads this tag back as the renderer index.
-                    btnSubtitle.SetTag(btnSubtitle.Id, z);
+                    btnSubtitle.SetTag(btnSubtitle.Id, rendererIndex);
                     btnSubtitle.Visibility = ViewStates.Visible;
                 }
             }
@@ -195,10 +195,10 @@ namespace FenveTro.Android.Support
                     int rendererType = mappedTrackInfo.GetRendererType(rendererIndex);
                     // Adaptive selection is allowed for video, or for audio when there is no video
                     // track.
-                    bool flag = rendererType == C.TrackTypeVideo || rendererType == C.TrackTypeAudio && mappedTrackInfo.GetTypeSupport(C.TrackTypeVideo) == MappingTrackSelector.MappedTrackInfo.RendererSupportNoTracks;
+                    bool allowAdaptiveSelections = rendererType == C.TrackTypeVideo || rendererType == C.TrackTypeAudio && mappedTrackInfo.GetTypeSupport(C.TrackTypeVideo) == MappingTrackSelector.MappedTrackInfo.RendererSupportNoTracks;
                     var dialog = TrackSelectionView.GetDialog((Activity)context, title, this.TrackSelector, rendererIndex);
                     ((TrackSelectionView)dialog.Second).SetShowDisableOption(true);
-                    ((TrackSelectionView)dialog.Second).SetAllowAdaptiveSelections(flag);
+                    ((TrackSelectionView)dialog.Second).SetAllowAdaptiveSelections(allowAdaptiveSelections);
                     ((AlertDialog)dialog.First).Show();
                 }
             }
