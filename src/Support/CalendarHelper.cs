@@ -62,10 +62,9 @@ namespace FenveTro.Android.Support
                         {
                             foreach (VideoForReminderModel workout in week.ProgramVideos)
                             {
-                                var wDate = workout.StartedOn;
                                 // Drops the time of day so each event spans the local day, e.g.
                                 // 00:00 to 23:59.
-                                wDate = new DateTime(workout.StartedOn.Year, workout.StartedOn.Month, workout.StartedOn.Day, 0, 0, 0, DateTimeKind.Local);
+                                var wDate = new DateTime(workout.StartedOn.Year, workout.StartedOn.Month, workout.StartedOn.Day, 0, 0, 0, DateTimeKind.Local);
                                 Plugin.Calendars.Abstractions.CalendarEvent newEvent = new(){
                                     Name = workout.VideoName,
                                     Description = "Get on the mat and own it!",

@@ -121,9 +121,7 @@ namespace FenveTro.Android.Support
         }
         private void ViewParent_Touch(object sender, TouchEventArgs args)
         {
-            var motionEvent = args.Event;
-            var action = motionEvent.Action;
-            switch (action)
+            switch (args.Event.Action)
             {
                 case MotionEventActions.Up:
                     ToggleControlsVisibility();
@@ -188,7 +186,6 @@ namespace FenveTro.Android.Support
                 if (mappedTrackInfo != null)
                 {
                     var view = (View)sender;
-                    string title = "Caption Selection";
                     // Throws if CheckTrackInfo never tagged the button; the empty catch below then
                     // keeps the click silent.
                     int rendererIndex = (int)view.GetTag(view.Id);
@@ -196,7 +193,7 @@ namespace FenveTro.Android.Support
                     // Adaptive selection is allowed for video, or for audio when there is no video
                     // track.
                     bool allowAdaptiveSelections = rendererType == C.TrackTypeVideo || rendererType == C.TrackTypeAudio && mappedTrackInfo.GetTypeSupport(C.TrackTypeVideo) == MappingTrackSelector.MappedTrackInfo.RendererSupportNoTracks;
-                    var dialog = TrackSelectionView.GetDialog((Activity)context, title, this.TrackSelector, rendererIndex);
+                    var dialog = TrackSelectionView.GetDialog((Activity)context, "Caption Selection", this.TrackSelector, rendererIndex);
                     ((TrackSelectionView)dialog.Second).SetShowDisableOption(true);
                     ((TrackSelectionView)dialog.Second).SetAllowAdaptiveSelections(allowAdaptiveSelections);
                     ((AlertDialog)dialog.First).Show();
